@@ -1,4 +1,4 @@
-#:project ../src/Interfaces5/Agilent.SAPhysics.ResourceLock/Agilent.SAPhysics.ResourceLock.csproj
+#:project ../src/Agilent.SAPhysics.ResourceLock/Agilent.SAPhysics.ResourceLock.csproj
 using Agilent.SAPhysics.ResourceLock;
 
 PollingEventHandler polling = EventShim1.Create(new PollingEventHandler((sender, outputs) => Console.WriteLine($"polling: {sender} {outputs}")));
