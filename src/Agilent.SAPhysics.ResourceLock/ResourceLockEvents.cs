@@ -38,8 +38,8 @@ namespace Agilent.SAPhysics.ResourceLock
 
     /// <summary>
     /// EventShim is a support class used to create an event function that is more macro friendly. 
-    /// The Unbiased reference Index Main Index does not directly use this class, but is used by legacy code 
-    /// to host events passed to this Support Index
+    /// The main assembly does not directly use this class, but it is used by legacy code 
+    /// to host events passed to this support assembly
     /// </summary>
     public class EventShim1 : PhysicsResultShim1
     {
