@@ -55,7 +55,7 @@ namespace Agilent.SAPhysics.ResourceLock
         }
         public static CompleteEventHandler Create(CompleteEventHandler target)
         {
-            return new CompleteEventHandler(new EventShim1(target).CompleteEventShim);
+            return new EventShim1(target).CompleteEventShim;
         }
 
         private EventShim1(PollingEventHandler pollingEvent)
@@ -69,7 +69,7 @@ namespace Agilent.SAPhysics.ResourceLock
 
         public static PollingEventHandler Create(PollingEventHandler target)
         {
-            return new PollingEventHandler(new EventShim1(target).PollingEventShim);
+            return new EventShim1(target).PollingEventShim;
         }
     }
 }
